@@ -11,13 +11,12 @@ namespace NunitTestProject
             string prev1 = string.Empty;
 
             // Digits are collected least significant first, e.g. 6 gives "011" before reversal.
-            // Zero skips the loop and returns an empty string.
-            while (num != 0)
+            do
             {
                 prev = Convert.ToString(num % 2);
                 prev1 += prev;
                 num /= 2;
-            }
+            } while (num != 0);
 
             // Reversal puts the most significant digit first, so "011" becomes "110".
             prev1 = d.stringReverse(prev1);

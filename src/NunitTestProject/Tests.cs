@@ -21,6 +21,7 @@ namespace NunitTestProject
         }
 
         [TestCase(6, "110")]
+        [TestCase(0, "0")]
         public void GetDecimalNumber(int num, string expected)
         {
             Assert.AreEqual(expected, new DecimalToBinary().getDecimalNumber(num));
