@@ -11,8 +11,6 @@ namespace NunitTestProject
             int prev1 = 0;
             int prev2 = 1;
             int prev3 = 0;
-            // Only the two seed values are printed. Later terms are added to the list but not
-            // printed.
             Console.WriteLine(prev1);
             Console.WriteLine(prev2);
             prev.Add(prev1);
@@ -24,6 +22,7 @@ namespace NunitTestProject
                 prev3 = prev1 + prev2;
                 prev1 = prev2;
                 prev2 = prev3;
+                Console.WriteLine(prev3);
                 prev.Add(prev3);
             }
             return prev;

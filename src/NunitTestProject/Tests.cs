@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using NUnit.Framework;
 using NUnitClassLib;
 
@@ -30,7 +32,18 @@ namespace NunitTestProject
         [Test]
         public void GetFibonacci()
         {
-            Assert.AreEqual(new[] { 0, 1, 1, 2, 3 }, new Fibonacci().GetFibonacci(3));
+            TextWriter console = Console.Out;
+            StringWriter writer = new StringWriter();
+            Console.SetOut(writer);
+            try
+            {
+                Assert.AreEqual(new[] { 0, 1, 1, 2, 3 }, new Fibonacci().GetFibonacci(3));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.AreEqual(string.Join(Environment.NewLine, 0, 1, 1, 2, 3) + Environment.NewLine, writer.ToString());
         }
     }
 }
