@@ -9,17 +9,18 @@ namespace NunitTestProject
             DecimalToBinary d = new DecimalToBinary();
             string prev = string.Empty;
             string prev1 = string.Empty;
+            string sign = num < 0 ? "-" : string.Empty;
 
             // Digits are collected least significant first, e.g. 6 gives "011" before reversal.
             do
             {
-                prev = Convert.ToString(num % 2);
+                prev = Convert.ToString(Math.Abs(num % 2));
                 prev1 += prev;
                 num /= 2;
             } while (num != 0);
 
             // Reversal puts the most significant digit first, so "011" becomes "110".
-            prev1 = d.stringReverse(prev1);
+            prev1 = sign + d.stringReverse(prev1);
 
             return prev1;
         }
